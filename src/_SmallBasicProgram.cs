@@ -3,7 +3,7 @@ using Microsoft.SmallBasic.Library.Internal;
 
 internal sealed class _SmallBasicProgram
 {
-    internal static void _Main()
+    internal static void Main()
     {
         SmallBasicApplication.BeginProgram();
         Microsoft.SmallBasic.Library.TextWindow.BackgroundColor = (Primitive) "White";

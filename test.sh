@@ -1,0 +1,14 @@
+# The one test: the program, its output in a pipe, draws the six rows of the face.
+dotnet build || exit 1
+expected=' *------*
+_|(.)(.)|_
+\|  /\  |/
+ | \__/ |
+ *--||--*
+   _/\_'
+if [ "$(dotnet run --no-build)" = "$expected" ]; then
+    echo "1 passed, 0 failed"
+else
+    echo "0 passed, 1 failed"
+    exit 1
+fi
